@@ -1,5 +1,9 @@
 namespace Toggling.Experiments
 {
+    public interface IExperiment
+    {
+    }
+
     /// <summary>
     /// Covariant in TVariant, so an experiment with a derived variant type can be used where a base
     /// variant type is expected.

@@ -1,0 +1,7 @@
+namespace Analytics.Events
+{
+    public interface IUniqueKeyEvent
+    {
+        string UniqueKey { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Toggling.Experiments
+{
+    public interface IExperimentDistributionData<T>
+        where T : IExperimentVariantsData
+    {
+    }
+}

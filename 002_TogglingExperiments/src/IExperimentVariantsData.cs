@@ -1,0 +1,6 @@
+namespace Toggling.Experiments
+{
+    public interface IExperimentVariantsData
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Toggling.Experiments;
+
+namespace SplitTesting.Tests
+{
+    public class InstantShowCheckoutSplitTest : IExperiment
+    {
+    }
+}
